@@ -1,0 +1,31 @@
+using TelreTra.Revit.FramingExtensions4D.Forms.RP;
+
+namespace TelreTra.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel
+{
+    /// <summary>
+    /// Two independent groups of settings: one applies to vertical elements, the other to
+    /// horizontal elements.
+    /// </summary>
+    public class VerticalAndHorizontalTypesVM
+    {
+        public TypeSettingsVM VerticalElementsSettings { get; set; }
+        public TypeSettingsVM HorizontalElementsSettings { get; set; }
+    }
+
+    /// <summary>
+    /// Each setting is a RuleParameterExtended rather than a plain value.
+    /// </summary>
+    public class TypeSettingsVM
+    {
+        public RuleParameterExtended SelectedType { get; set; }
+
+        public RuleParameterExtended Width { get; set; }
+
+        public RuleParameterExtended Depth { get; set; }
+
+        public RuleParameterExtended DepthByLayer { get; set; }
+
+        public RuleParameterExtended UseForAll { get; set; }
+
+    }
+}

@@ -1,0 +1,19 @@
+using Autodesk.Revit.DB;
+
+namespace TelreTra.Revit.FramingExtensions4D.Classes.Framing.Update
+{
+    /// <summary>
+    /// Pairs an intersection point with a flag telling whether an element that opening protection
+    /// boxes created at that point must be kept.
+    /// </summary>
+    public class InersectionResult
+    {
+        public XYZ Point;
+        public bool DoNotDeleteElementCreatedInThisPositionByOpeningProtectionBoxes;
+        public InersectionResult(XYZ point, bool doNotDeleteElementCreatedInThisPositionByOpeningProtectionBoxes)
+        {
+            Point = point;
+            DoNotDeleteElementCreatedInThisPositionByOpeningProtectionBoxes = doNotDeleteElementCreatedInThisPositionByOpeningProtectionBoxes;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using TelreTra.CommonControls.UI.TreeConfiguration.Classes;
+using TelreTra.Revit.FramingExtensions4D.Classes.Utils;
+using TelreTra.Wpf.Extensions.EventsHandlers.WeakAction;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using System.Runtime.InteropServices;
+using System.Windows;
+
+namespace TelreTra.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
+{
+	/// <summary>
+	/// Tab page for point side faces; the base class supplies the image and add/remove behaviour,
+	/// this class only sets its tag and picture.
+	/// </summary>
+	public class PointSideFacesTab : MouseMoveChangeImageTabBase
+	{
+
+		[DllImport("gdi32.dll")]
+		public static extern bool DeleteObject(IntPtr hObject);
+
+		public PointSideFacesTab(WeakAction<TreeViewTabProviderWithAddRemove> addTabAction
+			, WeakAction<TreeViewTabProviderWithAddRemove> removeTabAction
+			, WeakFunc<bool> canAddTab, WeakFunc<bool> canRemoveTab) : base(addTabAction, removeTabAction, canAddTab,
+			canRemoveTab)
+		{
+			TAG = "PointSideFacesTab";
+			// Pack URI into this assembly's resources; only the file name is localized, so each
+			// language's image must sit in this same folder.
+			TabInnerImage = "pack://application:,,,/TelreTra.Revit.FramingExtensions4D;component\\Forms\\SmartDetails\\Resources\\Images\\Tabs\\" + LocalizedFileNameProvider.GetLocalizedFileName("PointSideFacesTree_Tab1_2D_X.png");
+		}
+	}
+}
