@@ -1,0 +1,8 @@
+namespace TelreTra.Revit.FramingDimensioning.BusinessLogic.Enums
+{
+    public enum MeasurementCategory
+    {
+        Straight,
+        Sloped
+    }
+}

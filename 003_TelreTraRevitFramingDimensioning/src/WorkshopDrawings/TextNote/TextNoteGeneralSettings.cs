@@ -1,0 +1,6 @@
+namespace TelreTra.WorkshopDrawings.TextNote
+{
+    public class TextNoteGeneralSettings
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TelreTra.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TelreTra.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+}
