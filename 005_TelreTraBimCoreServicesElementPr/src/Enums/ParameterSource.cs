@@ -1,0 +1,7 @@
+namespace TelreTra.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Global
+    }
+}
