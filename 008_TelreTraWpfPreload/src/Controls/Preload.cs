@@ -1,0 +1,9 @@
+namespace TelreTra.Wpf.Controls
+{
+    /// <summary>
+    /// Constructed by the preloader so that this assembly is loaded and shipped.
+    /// </summary>
+    public class Preload
+    {
+    }
+}

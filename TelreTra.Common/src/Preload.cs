@@ -1,0 +1,9 @@
+namespace TelreTra.Common
+{
+    /// <summary>
+    /// Constructed by the preloader so that this assembly is loaded and shipped.
+    /// </summary>
+    public class Preload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TelreTra.Wpf.Extensions.Base
+{
+    public class ViewModelBaseWithUIValidation : ViewModelBase
+    {
+    }
+}
