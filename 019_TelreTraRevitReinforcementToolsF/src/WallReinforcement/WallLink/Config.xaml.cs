@@ -2,8 +2,6 @@ using Autodesk.Revit.DB;
 using TelreTra.Revit.ReinforcementTools.RebarHost;
 using System.Windows.Input;
 using System.Windows;
-using TelreTra.Wpf.Extensions.CommandHelpers;
-using Ac.Gui.Controls;
 using TelreTra.Utilities;
 using TelreTra.Revit.ReinforcementTools.RebarHost.ViewModelHybrid;
 using System.Xml.Serialization;

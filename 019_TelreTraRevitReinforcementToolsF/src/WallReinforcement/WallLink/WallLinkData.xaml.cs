@@ -2,7 +2,6 @@ using System;
 using System.Windows.Controls;
 using TelreTra.Revit.ReinforcementTools.RebarHost.ViewModelHybrid;
 using System.Windows;
-using TelreTra.Revit.ReinforcementTools.ReinforcementParameters.ViewModelHybrid;
 using TelreTra.Revit.ReinforcementTools.RebarHost;
 
 namespace TelreTra.Revit.ReinforcementTools.Forms.WallReinforcement.WallLink

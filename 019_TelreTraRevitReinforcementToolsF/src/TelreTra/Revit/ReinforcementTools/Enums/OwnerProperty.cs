@@ -1,0 +1,6 @@
+namespace TelreTra.Revit.ReinforcementTools.Enums
+{
+    public enum OwnerProperty
+    {
+    }
+}
