@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
-using TelreTra.Common.EnumExtentions;
 using TelreTra.Revit.FramingDimensioning.BusinessLogic.Model.Rule.Global.Measure.CutParser.Model;
 using TelreTra.Revit.FramingExtensions4D.Annotations;
 using Ac.Mui;

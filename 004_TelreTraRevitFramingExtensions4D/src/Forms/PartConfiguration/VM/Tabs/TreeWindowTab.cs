@@ -1,5 +1,3 @@
-using TelreTra.Wpf.Extensions.EventsHandlers.WeakAction;
-using TelreTra.Wpf.Extensions.VM;
 using TelreTra.CommonControls.UI.TreeConfiguration.Classes;
 
 namespace TelreTra.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs

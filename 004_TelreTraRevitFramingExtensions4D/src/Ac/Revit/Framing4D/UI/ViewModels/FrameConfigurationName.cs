@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using Autodesk.Revit.DB.Structure;
 using TelreTra.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
 using TelreTra.Revit.FramingExtensions4D.Classes.Utils;
-using TelreTra.Revit.FramingExtensions4D.FrameHost.HostObjAttributes;
 
 namespace Ac.Revit.Framing4D.UI.ViewModels
 {

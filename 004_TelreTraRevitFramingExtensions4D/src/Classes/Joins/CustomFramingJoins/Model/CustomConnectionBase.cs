@@ -1,0 +1,6 @@
+namespace TelreTra.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model
+{
+    public class CustomConnectionBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using TelreTra.Wpf.Extensions.Base;
+
+namespace TelreTra.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels
+{
+    public class ConfigurationSettingsMainViewModel : ViewModelBase
+    {
+    }
+}

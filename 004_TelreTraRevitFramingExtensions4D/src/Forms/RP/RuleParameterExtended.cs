@@ -1,0 +1,6 @@
+namespace TelreTra.Revit.FramingExtensions4D.Forms.RP
+{
+    public class RuleParameterExtended
+    {
+    }
+}

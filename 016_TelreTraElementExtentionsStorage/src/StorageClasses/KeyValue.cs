@@ -1,0 +1,6 @@
+namespace TelreTra.ElementExtentions.StorageClasses
+{
+    public class KeyValue
+    {
+    }
+}
