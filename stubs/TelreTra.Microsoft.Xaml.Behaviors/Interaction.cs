@@ -83,11 +83,24 @@ namespace TelreTra.Microsoft.Xaml.Behaviors
 
     public class EventTrigger : TriggerBase
     {
-        public string EventName { get; set; }
+        private string _eventName;
+
+        /// <summary>
+        /// The event is hooked once both the element and the name are known, in either order.
+        /// </summary>
+        public string EventName
+        {
+            get => _eventName;
+            set
+            {
+                _eventName = value;
+                OnAttached();
+            }
+        }
 
         protected override void OnAttached()
         {
-            var eventInfo = AssociatedObject?.GetType().GetEvent(EventName);
+            var eventInfo = EventName == null ? null : AssociatedObject?.GetType().GetEvent(EventName);
             if (eventInfo == null)
                 return;
             var handler = typeof(EventTrigger).GetMethod(nameof(OnEvent), BindingFlags.Instance | BindingFlags.NonPublic);
