@@ -31,11 +31,6 @@ namespace Autodesk.Revit.DB
             return length < Tolerance ? Zero : this / length;
         }
 
-        public double DotProduct(XYZ other) => X * other.X + Y * other.Y + Z * other.Z;
-
-        public XYZ CrossProduct(XYZ other) =>
-            new XYZ(Y * other.Z - Z * other.Y, Z * other.X - X * other.Z, X * other.Y - Y * other.X);
-
         public bool IsAlmostEqualTo(XYZ other) => IsAlmostEqualTo(other, Tolerance);
 
         public bool IsAlmostEqualTo(XYZ other, double tolerance) => (this - other).GetLength() <= tolerance;
@@ -44,7 +39,6 @@ namespace Autodesk.Revit.DB
         public static XYZ operator -(XYZ a, XYZ b) => new XYZ(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
         public static XYZ operator -(XYZ a) => new XYZ(-a.X, -a.Y, -a.Z);
         public static XYZ operator *(XYZ a, double value) => new XYZ(a.X * value, a.Y * value, a.Z * value);
-        public static XYZ operator *(double value, XYZ a) => a * value;
         public static XYZ operator /(XYZ a, double value) => new XYZ(a.X / value, a.Y / value, a.Z / value);
 
         public override string ToString() =>
