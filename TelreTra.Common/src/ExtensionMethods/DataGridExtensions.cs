@@ -9,13 +9,13 @@ namespace TelreTra.Common.ExtensionMethods
     {
         /// <summary>
         /// Selects the next row after the selected one, wrapping round, whose text starts with the
-        /// pressed letter or digit. A row's text is its first column's, else its item's. Other keys
-        /// change nothing.
+        /// pressed letter or digit. A row's text is its first column's, else its item's. Other keys,
+        /// and any key held with Ctrl or Alt, change nothing.
         /// </summary>
         public static void SelectRowByKeyPress(this DataGrid dataGrid, Key key)
         {
             var pressed = KeyText(key);
-            if (pressed == null)
+            if (pressed == null || (Keyboard.Modifiers & (ModifierKeys.Control | ModifierKeys.Alt)) != 0)
                 return;
             var items = dataGrid.Items.Cast<object>().ToList();
             for (var step = 1; step <= items.Count; step++)

@@ -1,7 +1,8 @@
 namespace TelreTra.TreeListViewControl.TreeListViewCustom
 {
     /// <summary>
-    /// Constructed by the preloader so that this assembly is loaded and shipped.
+    /// Stand-in, inside this assembly, for the suite's tree list view library, which is not
+    /// part of this code; the preloader constructs it and nothing else uses it.
     /// </summary>
     public class TextChangedBehavior
     {

@@ -35,9 +35,10 @@ namespace TelreTra.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 
         public CollapsableAsyncMainView(ViewModels.AsyncMainViewModel viewModel, string title = null)
         {
-            _title = title;
+            _title = title ?? string.Empty;
             Wpf.Preload.Preloader.Load();
             InitializeComponent();
+            Title = _title;
             this.DataContext = viewModel;
             this.SizeChanged += OnWindowSizeChanged;
             SourceInitialized += OnSourceInitialized;
@@ -134,6 +135,13 @@ namespace TelreTra.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
             }
             else
             {
+                // No resize has recorded the full width yet: record it now, as OnWindowSizeChanged
+                // does, so that the width below is not ignored under SizeToContent.
+                if (_widthOnStart == 0)
+                {
+                    _widthOnStart = ActualWidth;
+                    SizeToContent = SizeToContent.Height;
+                }
                 Width = _widthCollapsed;
                 (((Button)sender).Content as Wpf.Styles.Controls.XamlImage).SetResourceReference(Control.TemplateProperty, "Icon_ArrowsRight");
                 Title = "";
