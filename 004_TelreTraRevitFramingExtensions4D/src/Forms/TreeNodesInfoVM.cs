@@ -23,12 +23,11 @@ namespace TelreTra.Revit.FramingExtensions4D.Forms
         private FrameHostType _ft = FrameHostType.FloorFrame;
         private Config.ConfigurationType ct = default(Config.ConfigurationType);
         /// <summary>
-        /// Constructor arguments are caption, tree icon, tab tag and preview picture key. The last
-        /// argument is a bare key on most nodes, but WindowFraming passes a full image path.
+        /// Constructor arguments are caption, tree icon, tab tag and preview picture key.
         /// </summary>
         private TreeNodeInfoVM _commonSettings = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionCommonSettings",""), "pack://application:,,,/TelreTra.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Common_Settings.png", "CommonSettings", "WallFrame");
         private TreeNodeInfoVM _wallFraming = new TreeNodeInfoVM("Wall Framing", "pack://application:,,,/TelreTra.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Common_Settings.png", "WallFraming", "OpeningFrame");
-        private TreeNodeInfoVM _windowFraming = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionWindowFraming",""), "pack://application:,,,/TelreTra.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png", "WindowFraming", "pack://application:,,,/TelreTra.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png");
+        private TreeNodeInfoVM _windowFraming = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionWindowFraming",""), "pack://application:,,,/TelreTra.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png", "WindowFraming", "WindowFraming");
         private TreeNodeInfoVM _doorFraming = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionDoorFraming",""), "pack://application:,,,/TelreTra.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Door_Framing.png", "DoorFraming", "DoorFraming");
         private TreeNodeInfoVM _openingFraming = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionOpeningFraming",""), "pack://application:,,,/TelreTra.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Opening_Framing.png", "OpeningFraming", "OpeningFrame");
         private TreeNodeInfoVM _lConnection = new TreeNodeInfoVM(FramingLocalizationUtils.GetString("globalCaptionLConnection",""), "pack://application:,,,/TelreTra.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\L_Connections.png", "LConnection", "OpeningFrame");
@@ -370,9 +369,12 @@ namespace TelreTra.Revit.FramingExtensions4D.Forms
                 _nogging2.TAG = "Nogging";
             }
 
-            // Runs for any material, so Nogging2 always previews "Bridging" here. This overwrites
-            // the "FloorBridging" or "RoofBridging" key that GetFloorInfo or GetRoofInfo produced.
-            _nogging2.PreviewResourceImage = "Bridging";
+            // Walls preview Nogging2 as "Bridging" for any material. Floors and roofs keep the
+            // "FloorBridging" or "RoofBridging" key that GetFloorInfo or GetRoofInfo produced.
+            if (ft == FrameHostType.WallFrame)
+            {
+                _nogging2.PreviewResourceImage = "Bridging";
+            }
 
             if (ft != FrameHostType.WallFrame)
             {

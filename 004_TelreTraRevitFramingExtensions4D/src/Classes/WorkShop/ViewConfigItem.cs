@@ -67,8 +67,8 @@ namespace TelreTra.Revit.FramingExtensions4D.Classes.WorkShop
     {
         #region Извлекаемые методы
         /// <summary>
-        /// Returns true when the view is null, the combined name is blank, or an exception escapes,
-        /// so only a name that is applied but reads back differently yields false.
+        /// Returns true when the view is null or the combined name is blank. A name that reads back
+        /// differently, or an exception while setting it, logs a warning and yields false.
         /// </summary>
         public bool SetViewName(View view, string name, string viewNamePrefix = "", bool tryToSetOtherNameIfFailedToSetPassedOne = false, bool addErrorsToLog = true)
         {
@@ -125,7 +125,15 @@ namespace TelreTra.Revit.FramingExtensions4D.Classes.WorkShop
                     }
                 }
             }
-            catch { }
+            catch
+            {
+                if (addErrorsToLog)
+                {
+                    AssemblyErrorLoger.Log(ReportItemType.Warning, view,
+                        $"{string.Format(SmartAssembliesML.GetString(SmartAssemblies.warnSettingAssemblyViewNameFailed), viewNamePrefix + name)}");
+                }
+                return false;
+            }
 
             return true;
         }
