@@ -103,7 +103,11 @@ namespace TelreTra.Revit.ReinforcementTools.Forms.WallReinforcement.WallLink
                 return;
             }
 
-            string name = (comboBox.SelectedItem as Common.Model.DisplayModel).Name;
+            // A dropdown closed with nothing selected picks no configuration.
+            if (!(comboBox.SelectedItem is Common.Model.DisplayModel displayModel))
+                return;
+
+            string name = displayModel.Name;
 
             RebarConfigurationSelectedEventArgs args = new RebarConfigurationSelectedEventArgs(
                     ConfigurationSelectedEvent, this, name);
