@@ -108,7 +108,7 @@ namespace Ac.Revit.Framing4D.UI.ViewModels
 		public static FrameConfigurationBase GetNone()
 		{
 			return new FrameConfigurationBase(GetNoneString(), "-1",
-				Config.ConfigurationType.NONE, (int)0, null);
+				Config.ConfigurationType.NONE, 0, null);
 		}
 
 		public static string GetNoneString()
