@@ -8,9 +8,9 @@ namespace TelreTra.Revit.Extentions.Common.Controls
         /// <summary>
         /// Orders only by defaultIndex, so equal indexes compare equal; a null argument throws.
         /// </summary>
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass field1, ListViewFieldsOrderListClass field2)
         {
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return field1.defaultIndex.CompareTo(field2.defaultIndex);
         }
     }
 }

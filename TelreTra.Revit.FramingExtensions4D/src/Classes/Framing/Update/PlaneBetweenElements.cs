@@ -2,7 +2,7 @@ namespace TelreTra.Revit.FramingExtensions4D.Classes.Framing.Update
 {
     public class PlannarFaceData
     {
-        Autodesk.Revit.DB.Transform _t;
+        Autodesk.Revit.DB.Transform _transform;
         Autodesk.Revit.DB.XYZ _normal;
         Autodesk.Revit.DB.XYZ _origin;
 

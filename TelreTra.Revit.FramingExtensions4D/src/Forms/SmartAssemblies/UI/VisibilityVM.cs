@@ -12,7 +12,7 @@ namespace TelreTra.Revit.FramingExtensions4D.Forms.SmartAssemblies.UI
 		private bool _back;
 		private bool _front = true;
 		private bool _side = true;
-		private bool _isMainGeomentryFrontEnabled = true;
+		private bool _isMainGeomentryFrontReadOnly = true;
 
 		public VisibilityVM()
 		{
@@ -71,10 +71,10 @@ namespace TelreTra.Revit.FramingExtensions4D.Forms.SmartAssemblies.UI
 		[XmlIgnore]
 		public bool IsMainGeomentryFrontReadOnly
 		{
-			get { return _isMainGeomentryFrontEnabled; }
+			get { return _isMainGeomentryFrontReadOnly; }
 			set
 			{
-				_isMainGeomentryFrontEnabled = value;
+				_isMainGeomentryFrontReadOnly = value;
 				OnPropertyChanged("IsMainGeomentryFrontReadOnly");
 			}
 		}
