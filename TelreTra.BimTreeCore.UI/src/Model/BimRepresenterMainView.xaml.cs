@@ -58,8 +58,8 @@ namespace TelreTra.BimTreeCore.UI.Model
             // Valid only when shown with ShowDialog. Closing still runs ViewClosing, so CanClose
             // decides again.
             DialogResult = b;
-            var view = (BimRepresenterModel) DataContext;
-            view.Close -= CloseView;
+            var viewModel = (BimRepresenterModel) DataContext;
+            viewModel.Close -= CloseView;
             Close();
         }
     }

@@ -62,8 +62,8 @@ namespace TelreTra.BimTreeCore.UI.ParametersSelection
             // Valid only when shown with ShowDialog. Closing still runs ViewClosing, so CanClose
             // decides again.
             DialogResult = b;
-            var view = (ViewModelBase) DataContext;
-            view.Close -= CloseView;
+            var viewModel = (ViewModelBase) DataContext;
+            viewModel.Close -= CloseView;
             Close();
         }
     }
