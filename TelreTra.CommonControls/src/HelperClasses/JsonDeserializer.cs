@@ -21,8 +21,7 @@ public class JsonDeserializer<T>
             
             try
             {
-                var obj = JsonConvert.DeserializeObject<T>(json);
-                return obj;
+                return JsonConvert.DeserializeObject<T>(json);
             }
             catch (Exception)
             {

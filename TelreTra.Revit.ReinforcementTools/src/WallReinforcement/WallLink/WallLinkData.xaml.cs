@@ -107,10 +107,8 @@ namespace TelreTra.Revit.ReinforcementTools.Forms.WallReinforcement.WallLink
             if (!(comboBox.SelectedItem is Common.Model.DisplayModel displayModel))
                 return;
 
-            string name = displayModel.Name;
-
             RebarConfigurationSelectedEventArgs args = new RebarConfigurationSelectedEventArgs(
-                    ConfigurationSelectedEvent, this, name);
+                    ConfigurationSelectedEvent, this, displayModel.Name);
 
             RaiseEvent(args);
         }
